@@ -1,0 +1,3 @@
+public class CarControl {
+    public static float steerInputA;
+}

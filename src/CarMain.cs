@@ -1,0 +1,3 @@
+public class CarMain {
+    public static float forwardValue, reverseValue;
+}
